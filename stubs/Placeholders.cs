@@ -1,0 +1,26 @@
+// Stands in for the game server: namespaces that the mod only imports. A namespace needs one type to be imported.
+namespace Eco.Core.Items { internal static class Placeholder { } }
+namespace Eco.Core.Utils { internal static class Placeholder { } }
+namespace Eco.Gameplay.Blocks { internal static class Placeholder { } }
+namespace Eco.Gameplay.Components.Housing { internal static class Placeholder { } }
+namespace Eco.Gameplay.Components.Storage { internal static class Placeholder { } }
+namespace Eco.Gameplay.Economy { internal static class Placeholder { } }
+namespace Eco.Gameplay.Housing { internal static class Placeholder { } }
+namespace Eco.Gameplay.Interactions { internal static class Placeholder { } }
+namespace Eco.Gameplay.Minimap { internal static class Placeholder { } }
+namespace Eco.Gameplay.Modules { internal static class Placeholder { } }
+namespace Eco.Gameplay.Pipes.Gases { internal static class Placeholder { } }
+namespace Eco.Gameplay.Pipes.LiquidComponents { internal static class Placeholder { } }
+namespace Eco.Gameplay.Property { internal static class Placeholder { } }
+namespace Eco.Gameplay.Systems.Messaging.Chat.Channels { internal static class Placeholder { } }
+namespace Eco.Gameplay.Systems.Messaging.Notifications { internal static class Placeholder { } }
+namespace Eco.Gameplay.Systems.TextLinks { internal static class Placeholder { } }
+namespace Eco.Shared.Items { internal static class Placeholder { } }
+namespace Eco.Shared.Networking { internal static class Placeholder { } }
+namespace Eco.Shared.View { internal static class Placeholder { } }
+namespace Eco.Simulation.Time { internal static class Placeholder { } }
+namespace Eco.Simulation.Types { internal static class Placeholder { } }
+namespace Eco.Simulation.WorldLayers.Layers { internal static class Placeholder { } }
+namespace Eco.World { internal static class Placeholder { } }
+namespace Eco.World.Blocks { internal static class Placeholder { } }
+namespace Eco.World.Config { internal static class Placeholder { } }
