@@ -35,7 +35,6 @@ namespace Eco.Mods.IxteLix.Tests
                 [typeof(KitchenObject)] = 6, [typeof(BakeryOvenObject)] = 1,
             };
             Assert.Equal(expected, CraftingComponent.Stations.ToDictionary(station => station, station => CraftingComponent.RecipesAt(station).Count));
-            Assert.Equal(35, expected.Values.Sum());
             Assert.Equal(
                 new[] { 18, 12, 48, 8 },
                 new[] { typeof(GewaechshausObject), typeof(HuehnerstallObject), typeof(KuhstallObject), typeof(MolkereiObject) }
