@@ -28,17 +28,16 @@ namespace Eco.Gameplay.DynamicValues
     {
         private readonly float baseValue;
         private readonly ModificationStrategy strategy;
+        private readonly Type skillType;
 
         public SkillModifiedValue(float baseValue, ModificationStrategy strategy, Type skillType, LocString benefitsDescription, Type benefitType)
         {
             this.baseValue = baseValue;
             this.strategy = strategy;
-            this.SkillType = skillType;
+            this.skillType = skillType;
         }
 
-        public Type SkillType { get; }
-
-        public float GetCurrentValue(Player player) => this.strategy.Modify(this.baseValue, player.SkillLevel(this.SkillType));
+        public float GetCurrentValue(Player player) => this.strategy.Modify(this.baseValue, player.SkillLevel(this.skillType));
     }
 
     /// <summary>The benefit of a shorter craft time.</summary>
