@@ -4,12 +4,10 @@ using Eco.Gameplay.Blocks;
 using Eco.Gameplay.Components;
 using Eco.Gameplay.Economy;
 using Eco.Gameplay.Interactions;
-using Eco.Gameplay.Items;
 using Eco.Gameplay.Minimap;
 using Eco.Gameplay.Modules;
 using Eco.Gameplay.Players;
 using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Property;
 using Eco.Gameplay.Skills;
 using Eco.Gameplay.Systems.Messaging.Chat.Channels;
@@ -26,7 +24,6 @@ using Eco.Shared.Items;
 using Eco.World.Blocks;
 using Eco.World.Config;
 using Eco.World;
-using Eco.World.Blocks;
 using Eco.Shared.Networking;
 
 namespace Eco.Mods.IxteLix

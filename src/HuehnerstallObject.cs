@@ -1,6 +1,5 @@
 using Eco.Gameplay.Components;
 using Eco.Gameplay.Players;
-using Eco.Gameplay.Components;
 using Eco.Gameplay.Components.Auth;
 using Eco.Gameplay.Components.Storage;
 using Eco.Gameplay.DynamicValues;
@@ -10,7 +9,6 @@ using Eco.Gameplay.Items;
 using Eco.Gameplay.Minimap;
 using Eco.Gameplay.Modules;
 using Eco.Gameplay.Objects;
-using Eco.Gameplay.Players;
 using Eco.Gameplay.Property;
 using Eco.Gameplay.Skills;
 using Eco.Gameplay.Systems.Messaging.Chat.Channels;
